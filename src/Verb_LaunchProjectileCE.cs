@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Verse;
 using Verse.Sound;
@@ -15,5 +16,12 @@ namespace CombatExtended
         /// </summary>
         public RimWorld.CompChangeableProjectile CompChangeable => CompAmmo?.AmmoUser.CurrentAmmo == null ? null : CompAmmo.Turret.props.ammoSet.AmmoTypes[CompAmmo.AmmoUser.CurrentAmmo].GetCompProperties<CompProperties_ChangeableProjectile>().compClass.GetField("parent").GetValue(CompAmmo.Turret.props.ammoSet.AmmoTypes[CompAmmo.AmmoUser.CurrentAmmo].GetCompProperties<CompProperties_ChangeableProjectile>().compClass) as CompChangeableProjectile;
         public _CompFireModes FireModeComp;
+        public CompAmmo CompAmmo;
     }
+    public class CompAmmo { public AmmoUser AmmoUser; public Turret Turret; }
+    public class AmmoUser { public ThingDef CurrentAmmo; }
+    public class Turret { public TurretProperties props; }
+    public class TurretProperties { public AmmoSet ammoSet; }
+    public class AmmoSet { public Dictionary<ThingDef, ThingDef> AmmoTypes; }
+    public class _CompFireModes : ThingComp { }
 }

@@ -12,4 +12,6 @@ namespace CombatExtended
     {
         public BipodProperties fProps => (BipodProperties)this.props;
     }
+    public class ComponentBase : ThingComp { }
+    public class BipodProperties : CompProperties { }
 }

@@ -1,0 +1,3 @@
+#:project src
+#:property PublishAot=false
+new CombatExtended.ModCE(new Verse.ModContentPack());

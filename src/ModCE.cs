@@ -5,9 +5,6 @@ namespace CombatExtended
 {
     public class ModCE : Mod
     {
-        public ModCE(ModContentPack content) : base(content)
-        {
-            new Harmony(typeof(ModCE).Namespace).PatchAll();
-        }
+        public ModCE(ModContentPack content) : base(content) => new Harmony(typeof(ModCE).Namespace).PatchAll();
     }
 }

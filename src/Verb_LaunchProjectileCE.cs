@@ -10,11 +10,11 @@ namespace CombatExtended
     public partial class Verb_LaunchProjectileCE : Verb
     {
         /// <summary>
-        /// Null when there is no CompAmmo or no current ammo. Otherwise reads the "parent" field by
+        /// Null when there is no CompAmmo or no current ammo. Otherwise finds the weapon's comp by
         /// reflection from the changeable-projectile comp class of the current ammo type; yields
         /// null if that value is not a CompChangeableProjectile.
         /// </summary>
-        public RimWorld.CompChangeableProjectile CompChangeable => CompAmmo?.AmmoUser.CurrentAmmo == null ? null : CompAmmo.Turret.props.ammoSet.AmmoTypes[CompAmmo.AmmoUser.CurrentAmmo].GetCompProperties<CompProperties_ChangeableProjectile>().compClass.GetField("parent").GetValue(CompAmmo.Turret.props.ammoSet.AmmoTypes[CompAmmo.AmmoUser.CurrentAmmo].GetCompProperties<CompProperties_ChangeableProjectile>().compClass) as CompChangeableProjectile;
+        public RimWorld.CompChangeableProjectile CompChangeable => CompAmmo?.AmmoUser.CurrentAmmo == null ? null : EquipmentSource.AllComps.Find(CompAmmo.Turret.props.ammoSet.AmmoTypes[CompAmmo.AmmoUser.CurrentAmmo].GetCompProperties<CompProperties_ChangeableProjectile>().compClass.IsInstanceOfType) as CompChangeableProjectile;
         public _CompFireModes FireModeComp;
         public CompAmmo CompAmmo;
     }

@@ -1,5 +1,4 @@
-// Plain stand-in for the game's assembly, which can't be had here: only the types the mod uses.
-using System;
+// Plain stand-in for the game, which can't be had here.
 using System.Collections.Generic;
 
 namespace UnityEngine { }
@@ -7,18 +6,19 @@ namespace Verse.Sound { }
 
 namespace Verse
 {
-    public class Verb { }
-    public class CompProperties { public Type compClass; }
+    public class Verb { public ThingWithComps EquipmentSource; }
+    public class ThingWithComps { public List<ThingComp> AllComps = new List<ThingComp>(); }
+    public class CompProperties { public System.Type compClass; }
     public class ThingComp { public CompProperties props; }
     public class ThingDef
     {
         public List<CompProperties> comps = new List<CompProperties>();
         public T GetCompProperties<T>() where T : CompProperties => comps.Find(c => c is T) as T;
     }
-    public class BodyPartRecord { public BodyPartRecord parent; }
+    public class BodyPartRecord { }
     public class DamageWorker_AddInjury
     {
-        public static bool ShouldReduceDamageToPreservePart(BodyPartRecord bodyPart) => bodyPart.parent != null;
+        public static bool ShouldReduceDamageToPreservePart(BodyPartRecord bodyPart) => true;
     }
     public class ModContentPack { }
     public class Mod { public Mod(ModContentPack content) { } }
